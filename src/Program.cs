@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
@@ -5,6 +6,16 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Process_Sandglass
 {
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new frmMain());
+        }
+    }
+
     class myRenderer : ToolStripProfessionalRenderer
     {
         protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs myMenu)

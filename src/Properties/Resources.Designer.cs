@@ -47,6 +47,13 @@ namespace Process_Sandglass.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap add2 {
+            get {
+                object obj = ResourceManager.GetObject("add2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap bg_trans {
             get {
                 object obj = ResourceManager.GetObject("bg_trans", resourceCulture);
@@ -82,9 +89,30 @@ namespace Process_Sandglass.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap closeapp {
+            get {
+                object obj = ResourceManager.GetObject("closeapp", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap def_icon {
             get {
                 object obj = ResourceManager.GetObject("def_icon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap delete {
+            get {
+                object obj = ResourceManager.GetObject("delete", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap finish {
+            get {
+                object obj = ResourceManager.GetObject("finish", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -113,6 +141,13 @@ namespace Process_Sandglass.Properties {
         internal static System.Drawing.Bitmap MainBG {
             get {
                 object obj = ResourceManager.GetObject("MainBG", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap stats {
+            get {
+                object obj = ResourceManager.GetObject("stats", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
