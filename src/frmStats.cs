@@ -312,9 +312,9 @@ namespace Process_Sandglass
                         okres += 3;                                                     //zwiêksz okres pocz¹tkowy o przesuniêcie
                     } while (okres < 24);                                               //pêtla wyjdzie kiedy okres pocz¹tkowy osi¹gnie 24
 
-                    // Full days between start and stop add 3 h to every period. The range is taken
-                    // from the day-of-month numbers of begin and end.
-                    for (int i = begin.Day + 1; i <= end.Day - 1; i++)                  //ka¿dy dzieñ od pocz¹tku do koñca pomiêdzy nimi
+                    // Full days between start and stop add 3 h to every period. They are counted
+                    // between the two dates, so a run over a month's end counts them too.
+                    for (int i = 1; i < (end.Date - begin.Date).Days; i++)                 //ka¿dy dzieñ od pocz¹tku do koñca pomiêdzy nimi
                         for (int j = 0; j < 8; j++)                                     //przejdŸ przez ka¿dy z przedzia³ów
                             chartH.Series["chartData"].Points[j].YValues[0] += 3;       //i powiêksz ka¿dy o 3 godziny
 
