@@ -66,16 +66,20 @@ namespace Process_Sandglass
         }
 
         /// <summary>
-        /// Restricts deserialization of imgList.dat to ImageListStreamer. Any other type named in
-        /// the stream throws SerializationException instead of being created.
+        /// Restricts deserialization of imgList.dat to the Image array of the icons and its
+        /// Bitmaps. Any other type named in the stream throws SerializationException instead of
+        /// being created.
         /// </summary>
         private sealed class ImageListBinder : SerializationBinder
         {
             public override Type BindToType(string assemblyName, string typeName)
             {
-                if (typeName == typeof(ImageListStreamer).FullName)
+                foreach (Type type in new Type[] { typeof(Image[]), typeof(Image), typeof(Bitmap) })
                 {
-                    return typeof(ImageListStreamer);
+                    if (typeName == type.FullName)
+                    {
+                        return type;
+                    }
                 }
                 throw new SerializationException("Unexpected type in icon data: " + typeName);
             }
@@ -344,7 +348,9 @@ namespace Process_Sandglass
                 try
                 {
                     BinaryFormatter bf = new BinaryFormatter();
-                    bf.Serialize(fs, iconList.ImageStream);
+                    Image[] images = new Image[iconList.Images.Count];
+                    ((System.Collections.ICollection)iconList.Images).CopyTo(images, 0);
+                    bf.Serialize(fs, images);
                 }
                 finally
                 {
@@ -511,7 +517,7 @@ namespace Process_Sandglass
                 {
                     BinaryFormatter bf = new BinaryFormatter();
                     bf.Binder = new ImageListBinder();
-                    iconList.ImageStream = (ImageListStreamer)bf.Deserialize(fs);
+                    iconList.Images.AddRange((Image[])bf.Deserialize(fs));
                 }
                 finally
                 {
@@ -552,7 +558,7 @@ namespace Process_Sandglass
         private void showFrmInCenter(Form frm)
         {
             frm.Left = this.Left + Size.Width / 2 - frm.Size.Width / 2;
-            frm.Top = (this.Top + this.Height) / 2 - frm.Size.Height / 2;
+            frm.Top = this.Top + Size.Height / 2 - frm.Size.Height / 2;
             frm.ShowDialog(this);
         }
 
