@@ -239,11 +239,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public DataPoint(double xValue, double yValue)
         {
-            XValue = xValue;
             YValues = new double[] { yValue };
         }
 
-        public double XValue { get; set; }
         public double[] YValues { get; set; }
         public string Label { get; set; }
         public string AxisLabel { get; set; }
