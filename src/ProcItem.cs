@@ -31,11 +31,26 @@ namespace Process_Sandglass {
 
         public Dictionary<DateTime, DateTime> logi = new Dictionary<DateTime, DateTime>();
 
+        /// <summary>
+        /// The running processes whose name could be read. Mono reads ProcessName only when it is
+        /// first asked for, and a process that has ended by then throws; such a process is skipped.
+        /// </summary>
+        public static Process[] runningProcesses() {
+            List<Process> named = new List<Process>();
+            foreach (Process item in Process.GetProcesses()) {
+                try {
+                    string name = item.ProcessName;
+                    named.Add(item);
+                } catch (InvalidOperationException) { }
+            }
+            return named.ToArray();
+        }
+
         public ProcItem(string pName, bool adding) {
 
             procName = pName;
 
-            foreach (Process item in Process.GetProcesses()) {
+            foreach (Process item in runningProcesses()) {
                 if (item.ProcessName == procName) {
                     startTime = item.StartTime;
                     // An open session is stored with its end one day before its start; sumLogs and
@@ -88,7 +103,7 @@ namespace Process_Sandglass {
                     return "Process inactive";
                 }
 
-                foreach (Process item in Process.GetProcesses()) {
+                foreach (Process item in runningProcesses()) {
                     if (item.ProcessName == procName) {
                         TimeSpan s = DateTime.Now - item.StartTime;
                         return string.Format(

@@ -21,7 +21,7 @@ namespace Process_Sandglass
         private void frmAdd_Load(object sender, EventArgs e)
         {
             imgProc.Images.Add("def_icon", Resources.def_icon);
-            Process[] processes = Process.GetProcesses();
+            Process[] processes = ProcItem.runningProcesses();
             Array.Sort(processes, (a, b) => string.Compare(a.ProcessName, b.ProcessName, StringComparison.OrdinalIgnoreCase));
 
             lvProc.BeginUpdate();

@@ -931,7 +931,7 @@ namespace Process_Sandglass
         /// </summary>
         private void tProcWatcher_Tick(object sender, EventArgs e)
         {
-            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
+            System.Diagnostics.Process[] processes = ProcItem.runningProcesses();
 
             foreach (ListViewItem item in lvList.Items)
             {

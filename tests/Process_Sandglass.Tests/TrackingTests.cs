@@ -1,4 +1,6 @@
 using System.Diagnostics;
+using System.Threading;
+using Timer = System.Windows.Forms.Timer;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +43,43 @@ namespace Process_Sandglass.Tests
             }
             finally
             {
+                Ui.Stop(p);
+            }
+        }
+
+        [Fact]
+        public void TicksSkipProcessesThatEndWhileTheirNamesAreRead()
+        {
+            Process p = Ui.StartTracked();
+            ManualResetEvent done = new ManualResetEvent(false);
+            Thread churn = new Thread(() =>
+            {
+                while (!done.WaitOne(0))
+                {
+                    using (Process t = Process.Start("/bin/true")) t.WaitForExit();
+                }
+            });
+            churn.Start();
+            try
+            {
+                using (frmMain main = Ui.FreshMain())
+                {
+                    Ui.AddThroughDialog(main, "sgsleep");
+                    main.userProc.Add("sgnone", new ProcItem("sgnone", true));
+                    main.lvList.Items.Add("sgnone").SubItems.AddRange(new[] { "", "", "-" });
+
+                    for (int i = 0; i < 100; i++)
+                    {
+                        Ui.Call(main, "tProcWatcher_Tick", null, null);
+                    }
+                    Assert.True(main.userProc["sgsleep"].Active);
+                    Assert.StartsWith("00d 00h", Ui.Row(main, "sgsleep").SubItems[2].Text);
+                }
+            }
+            finally
+            {
+                done.Set();
+                churn.Join();
                 Ui.Stop(p);
             }
         }
