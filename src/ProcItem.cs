@@ -66,9 +66,9 @@ namespace Process_Sandglass {
         }
 
         public ProcItem(string str) {
-            // Text from generateSaveStr uses "\r\n", so splitting on '\n' alone leaves a trailing
-            // '\r' on each line except the last.
-            string[] loadString = str.Split('\n');
+            // Text from generateSaveStr uses "\r\n" and loadProcListFromFile joins lines with '\n',
+            // so both are taken as line ends.
+            string[] loadString = str.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
 
             procName = loadString[0];
 

@@ -743,7 +743,12 @@ namespace Process_Sandglass
             if (InputBox("New name:", "Rename", ref wartosc) == DialogResult.OK)
             {
                 // The list text in column 0 is the dictionary key, so a rename re-keys userProc
-                // and updates the row together. If the new name already exists, Add throws.
+                // and updates the row together. A name that another entry already uses is refused.
+                if (wartosc != lvList.SelectedItems[0].SubItems[0].Text && userProc.ContainsKey(wartosc))
+                {
+                    showMsg("This name is already on the list.", "Process Sandglass");
+                    return;
+                }
                 ProcItem pi = userProc[lvList.SelectedItems[0].SubItems[0].Text];
                 userProc.Remove(lvList.SelectedItems[0].SubItems[0].Text);
 

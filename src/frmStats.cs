@@ -87,10 +87,13 @@ namespace Process_Sandglass
                     begin = datek;                                                  //datek ma wartoœæ pocz¹tkow¹
                     end = mainFrm.userProc[procKeyName].logi[begin];                //pobierz date koñcow¹ na podstawie kursora pocz¹tkowego
 
+                    if (begin > end)                                                //proces wci¹¿ pracuje, ustaw czas koñca na now¹ datê
+                        end = DateTime.Now;
+
                     // Stepping by whole months from the start can step past the stop month. For
                     // example, start 15 Jan and stop 10 Feb adds Jan, then 15 Feb is later than
-                    // the stop, so the loop ends. The check after the loop adds Feb. For a running
-                    // entry the stop is earlier than the start, so the loop body does not run.
+                    // the stop, so the loop ends. The check after the loop adds Feb. A running
+                    // entry is listed up to the current month.
                     for (; begin <= end; begin = begin.AddMonths(1))                //sprawdŸ datê u¿ywaj¹c data pocz¹tkowa i koñcowa jako nawiasy
                     {
                         // The IndexOf check keeps every "MM-yyyy" entry unique even when runs
@@ -126,6 +129,9 @@ namespace Process_Sandglass
                 {
                     begin = datek;                                                  //datek ma wartoœæ pocz¹tkow¹
                     end = mainFrm.userProc[procKeyName].logi[begin];                //pobierz date koñcow¹ na podstawie kursora pocz¹tkowego
+
+                    if (begin > end)                                                //proces wci¹¿ pracuje, ustaw czas koñca na now¹ datê
+                        end = DateTime.Now;
 
                     // Same pattern as the month list, stepping by whole years. The check after the
                     // loop covers a stop year that the step jumps past.

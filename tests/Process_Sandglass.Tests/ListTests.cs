@@ -108,6 +108,18 @@ namespace Process_Sandglass.Tests
                 Assert.Same(entry, main.userProc["My editor"]);
                 Assert.Equal("editor", entry.procName);
                 Assert.Equal("My editor", main.lvList.Items[0].Text);
+
+                // A name that another entry uses is refused and both entries stay.
+                Ui.AddRow(main, "Shell");
+                Ui.Select(main, "My editor");
+                using (Boxes boxes = Ui.Answer("OK", "Shell"))
+                {
+                    Ui.Click(main, "mZmianaNazwy");
+                    Assert.Equal("Process Sandglass: This name is already on the list.", boxes.Seen.Last());
+                }
+                Assert.Same(entry, main.userProc["My editor"]);
+                Assert.Equal(2, main.userProc.Count);
+                Assert.Equal("My editor", main.lvList.Items[0].Text);
             }
         }
     }

@@ -25,6 +25,7 @@ namespace Process_Sandglass.Tests
 
                 Assert.Equal(new[] { "Editor", "Shell" }, main.userProc.Keys);
                 Assert.Equal("editor", main.userProc["Editor"].procName);
+                Assert.Equal("editor", new ProcItem(main.userProc["Editor"].generateSaveStr()).procName);
                 Assert.Equal(Day.AddDays(1).AddMinutes(30), main.userProc["Editor"].logi[Day.AddDays(1)]);
                 Assert.Equal("00d 02h 30m 00s", main.userProc["Editor"].TotalUptime);
                 Assert.Single(main.userProc["Shell"].logi);
