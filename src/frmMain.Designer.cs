@@ -354,7 +354,7 @@ namespace Process_Sandglass
             this.cmEdycja.Size = new System.Drawing.Size(39, 24);
             this.cmEdycja.Tag = "1";
             this.cmEdycja.Text = "Edit";
-            this.cmEdycja.DropDownOpening += new System.EventHandler(this.cmEdycja_Click);
+            this.cmEdycja.DropDownOpening += new System.EventHandler(this.cmEdycja_DropDownOpening);
             // 
             // cmWyzeruj
             // 
@@ -567,8 +567,8 @@ namespace Process_Sandglass
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Process Sandglass 1.0";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
-            this.Load += new System.EventHandler(this.frmMain_Load_1);
-            this.Shown += new System.EventHandler(this.frmMain_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.Shown += new System.EventHandler(this.frmMain_Shown);
             this.cmList.ResumeLayout(false);
             this.cmTray.ResumeLayout(false);
             this.menu.ResumeLayout(false);

@@ -111,10 +111,10 @@ namespace Process_Sandglass
 
         #region App_form
         /// <summary>
-        /// Attached to Shown rather than Load, so settings are applied after the first display. The
-        /// autostart registry value is rewritten each time to match the checkbox.
+        /// Settings are applied after the first display. The autostart registry value is rewritten
+        /// each time to match the checkbox.
         /// </summary>
-        private void frmMain_Load(object sender, EventArgs e)
+        private void frmMain_Shown(object sender, EventArgs e)
         {
             loadAppSettings();
             setAutostart();
@@ -223,7 +223,7 @@ namespace Process_Sandglass
         /// Handles Load and counts running processes whose main module path equals this executable,
         /// this instance included. A count of 2 or more means another copy is running.
         /// </summary>
-        private void frmMain_Load_1(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             int numberOfProcs = 0;
             foreach (System.Diagnostics.Process p in System.Diagnostics.Process.GetProcesses())
@@ -787,7 +787,7 @@ namespace Process_Sandglass
             Activate();
         }
 
-        private void cmEdycja_Click(object sender, EventArgs e)
+        private void cmEdycja_DropDownOpening(object sender, EventArgs e)
         {
             cmWprowadzUkonczenie.Enabled = cmNazwaWlasna.Enabled = lvList.SelectedItems.Count == 1;
             cmWyzeruj.Enabled = cmWyczyscUkonczenie.Enabled = lvList.SelectedItems.Count > 0;
