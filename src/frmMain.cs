@@ -578,7 +578,7 @@ namespace Process_Sandglass
         #endregion
 
 
-        #region Group 1 - Process controls
+        #region Process controls
         private void btnAdd_Click(object sender, EventArgs e)
         {
             frmAdd add = new frmAdd();
