@@ -40,7 +40,7 @@ namespace Process_Sandglass
         {
             // Only whole seconds are shown, and days are not folded into hours. For example, 26 h
             // 5 min 7.9 s is shown as "1d 2h 5m 7s".
-            return string.Format("{0}d {1}h {2}m {3}s", czas.Days.ToString(), czas.Hours.ToString(), czas.Minutes.ToString(), czas.Seconds.ToString());
+            return string.Format("{0}d {1}h {2}m {3}s", czas.Days, czas.Hours, czas.Minutes, czas.Seconds);
         }
 
         //£aduje logi do lvList
